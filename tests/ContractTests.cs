@@ -24,6 +24,7 @@ public class ContractTests
     [InlineData("AB", "A*")]
     [InlineData("ABC", "A*C")]
     [InlineData("ABCD", "A**D")]
+    [InlineData("ABCDE", "A***E")]
     [InlineData("ABCDEFG", "ABC*****FG")]
     public void MaskingHidesTheMiddleOfTheKey(string key, string expected)
     {

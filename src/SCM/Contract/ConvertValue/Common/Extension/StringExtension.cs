@@ -17,9 +17,9 @@ namespace SCM.Contract.ConvertValue.Common.Extension
                 return key;
             }
 
-            // Keys shorter than five characters go to a separate path, because the 3-plus-2 split
+            // Keys of up to five characters go to a separate path, because the 3-plus-2 split
             // would reveal the whole key.
-            if (key.Length < 5)
+            if (key.Length <= 5)
             {
                 return MaskShortKey(key);
             }
@@ -58,8 +58,8 @@ namespace SCM.Contract.ConvertValue.Common.Extension
                 return $"{key[0]}*{key[2]}";
             }
 
-            // Only length four reaches here, so "ABCD" becomes "A**D".
-            return $"{key[0]}**{key[3]}";
+            // Lengths four and five reach here, so "ABCD" becomes "A**D" and "ABCDE" becomes "A***E".
+            return $"{key[0]}{new string('*', key.Length - 2)}{key[key.Length - 1]}";
         }
     }
 }
